@@ -1,0 +1,9 @@
+namespace TorreTra.Entities
+{
+    public enum TypeReceiverMail
+    {
+        To,
+        CC,
+        BCC
+    }
+}

@@ -1,0 +1,40 @@
+namespace TalmeTra.BookingServices {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FareOverrideRequest", WrapperNamespace="http://schemas.misatro.com/WebServices/ServiceContracts/BookingService" +
+        "", IsWrapped=true)]
+    public partial class FareOverrideRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        public int ContractVersion;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        public bool EnableExceptionStackTrace;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string MessageContractVersion;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Signature;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking", IsNullable=true)]
+        public FareOverrideRequestData FareOverrideRequestData;
+        
+        public FareOverrideRequest() {
+        }
+        
+        public FareOverrideRequest(int ContractVersion, bool EnableExceptionStackTrace, string MessageContractVersion, string Signature, FareOverrideRequestData FareOverrideRequestData) {
+            this.ContractVersion = ContractVersion;
+            this.EnableExceptionStackTrace = EnableExceptionStackTrace;
+            this.MessageContractVersion = MessageContractVersion;
+            this.Signature = Signature;
+            this.FareOverrideRequestData = FareOverrideRequestData;
+        }
+    }
+}

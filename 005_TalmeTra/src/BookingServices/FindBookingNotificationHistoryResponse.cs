@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace TalmeTra.BookingServices {
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName="FindBookingNotificationHistoryResponse", WrapperNamespace="http://schemas.misatro.com/WebServices/ServiceContracts/BookingService", IsWrapped=true)]
+    public class FindBookingNotificationHistoryResponse {
+        
+        [MessageBodyMember(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking", Order=0)]
+        [XmlElement(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking", IsNullable=true)]
+        public FindBookingNotificationHistoryResponseData FindBookingNotificationHistoryResponseData;
+        
+        public FindBookingNotificationHistoryResponse() {
+        }
+        
+        public FindBookingNotificationHistoryResponse(FindBookingNotificationHistoryResponseData FindBookingNotificationHistoryResponseData) {
+            this.FindBookingNotificationHistoryResponseData = FindBookingNotificationHistoryResponseData;
+        }
+    }
+}

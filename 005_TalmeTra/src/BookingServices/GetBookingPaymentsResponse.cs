@@ -1,0 +1,22 @@
+namespace TalmeTra.BookingServices {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetBookingPaymentsResponse", WrapperNamespace="http://schemas.misatro.com/WebServices/ServiceContracts/BookingService" +
+        "", IsWrapped=true)]
+    public partial class GetBookingPaymentsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking", IsNullable=true)]
+        public GetBookingPaymentResponseData getBookingPaymentRespData;
+        
+        public GetBookingPaymentsResponse() {
+        }
+        
+        public GetBookingPaymentsResponse(GetBookingPaymentResponseData getBookingPaymentRespData) {
+            this.getBookingPaymentRespData = getBookingPaymentRespData;
+        }
+    }
+}

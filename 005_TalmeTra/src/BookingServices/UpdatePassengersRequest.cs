@@ -1,0 +1,36 @@
+namespace TalmeTra.BookingServices {
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdatePassengersRequest", WrapperNamespace="http://schemas.misatro.com/WebServices/ServiceContracts/BookingService", IsWrapped=true)]
+    public class UpdatePassengersRequest {
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        public int ContractVersion;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        public bool EnableExceptionStackTrace;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string MessageContractVersion;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.misatro.com/WebServices")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Signature;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.misatro.com/WebServices/ServiceContracts/BookingService", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TalmeTra.BookingServices.UpdatePassengersRequestData updatePassengersRequestData;
+        
+        public UpdatePassengersRequest() {
+        }
+        
+        public UpdatePassengersRequest(int ContractVersion, bool EnableExceptionStackTrace, string MessageContractVersion, string Signature, TalmeTra.BookingServices.UpdatePassengersRequestData updatePassengersRequestData) {
+            this.ContractVersion = ContractVersion;
+            this.EnableExceptionStackTrace = EnableExceptionStackTrace;
+            this.MessageContractVersion = MessageContractVersion;
+            this.Signature = Signature;
+            this.updatePassengersRequestData = updatePassengersRequestData;
+        }
+    }
+}

@@ -1,0 +1,92 @@
+namespace TalmeTra.OperationService {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(APISecurityFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(APIValidationFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(APIWarningFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(APIUnhandledServerFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(APICriticalFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(APIGeneralFault))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/FaultContracts")]
+    public class APIFault : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string errorCodeField;
+        
+        private string errorTypeField;
+        
+        private string messageField;
+        
+        private string uniqueIDField;
+        
+        private string stackTraceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string ErrorCode {
+            get {
+                return this.errorCodeField;
+            }
+            set {
+                this.errorCodeField = value;
+                this.RaisePropertyChanged("ErrorCode");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string ErrorType {
+            get {
+                return this.errorTypeField;
+            }
+            set {
+                this.errorTypeField = value;
+                this.RaisePropertyChanged("ErrorType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+                this.RaisePropertyChanged("Message");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string UniqueID {
+            get {
+                return this.uniqueIDField;
+            }
+            set {
+                this.uniqueIDField = value;
+                this.RaisePropertyChanged("UniqueID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string StackTrace {
+            get {
+                return this.stackTraceField;
+            }
+            set {
+                this.stackTraceField = value;
+                this.RaisePropertyChanged("StackTrace");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
