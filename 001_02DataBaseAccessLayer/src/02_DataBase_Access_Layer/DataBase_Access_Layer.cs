@@ -37,7 +37,7 @@ namespace DAL
 
                 inputParamSP.Add(new InputParameterSP("@CustomerNumber", DbType.String, customerNumber));
 
-                DataSet ds = ExecuteReader("usp_VB_COM_UpdateTier_GetPerson", inputParamSP);
+                IDataReader ds = ExecuteReader("usp_VB_COM_UpdateTier_GetPerson", inputParamSP);
 
                 return DataCommon<Customer>.ConvertDataSetToList(ds);
             }

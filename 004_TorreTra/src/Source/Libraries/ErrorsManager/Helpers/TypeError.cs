@@ -10,6 +10,9 @@ namespace TorreTra.ErrorsManager
             Device = 6,
             Session = 7,
             Logical = 8,
-            Service = 9
+            Service = 9,
+            InputIncomplete = 10,
+            BadInput = 11,
+            ParsingData = 12
     }
 }
