@@ -1,4 +1,5 @@
 namespace TalmeTra.PersonServices {
+    using TalmeTra.AgentServices;
     using System.Xml.Serialization;
     using System;
     using System.ServiceModel;

@@ -1,5 +1,6 @@
 using TalmeTra.EL;
 using TalmeTra.PersonServices;
+using TalmeTra.AgentServices;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,6 @@
 namespace TalmeTra.AgentServices
 {
+    using TalmeTra.PersonServices;
     using System.Diagnostics;
     using System.ServiceModel;
     using System.Xml.Serialization;

@@ -1,5 +1,6 @@
 namespace TalmeTra.AgentServices
 {
+    using TalmeTra.PersonServices;
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;
