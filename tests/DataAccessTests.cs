@@ -27,9 +27,10 @@ namespace Tests
         {
             var file = Path.GetTempFileName();
             File.WriteAllLines(file, new[] { "CustomerNumber,Nombres,Apellidos,c_fid,FechaNacimiento,PersonId", "77,Rosa,Vargas,F77,1990-02-28,9001", "78,Luis,Soto,F78,1980-01-01,9002" });
-            using (var server = new StandIn("SqlServer.exe", file))
+            int port = Host.FreePort();
+            using (new Host("stubs/SqlServer", "SqlServer.exe", port, port.ToString(), file))
             {
-                var customers = new Customers(server.Port);
+                var customers = new Customers(port);
                 customers.BeginTran();
                 var found = customers.Find("usp_VB_COM_UpdateTier_GetPerson", "77");
                 customers.CommitTran();
