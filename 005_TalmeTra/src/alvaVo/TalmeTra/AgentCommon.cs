@@ -1,5 +1,6 @@
 using TalmeTra.AgentServices;
 using TalmeTra.EL;
+using TalmeTra.PersonServices;
 using System;
 using System.Collections.Generic;
 using System.Linq;
