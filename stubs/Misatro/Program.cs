@@ -17,6 +17,7 @@ namespace Misatro
                 // one line per manager, each in its own file
                 host.AddServiceEndpoint(typeof(ISessionManager), new BasicHttpBinding(), "SessionManager");
                 host.AddServiceEndpoint(typeof(IPersonManager), new BasicHttpBinding(), "PersonManager");
+                host.AddServiceEndpoint(typeof(IAgentManager), new BasicHttpBinding(), "AgentManager");
                 host.Open();
                 Console.WriteLine("Misatro stand-in listening on {0}", host.BaseAddresses[0]);
                 System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);

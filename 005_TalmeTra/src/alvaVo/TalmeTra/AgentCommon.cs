@@ -25,6 +25,8 @@ namespace TalmeTra
         {
             _Session = session;
             _CurrentAgent = new Agent();
+            _CurrentAgent.AgentSettings = new AgentSetting[0];
+            _CurrentAgent.AgentRoles = new AgentRole[0];
         }
 
         public void SetAgent(string deparmentCode
@@ -35,10 +37,13 @@ namespace TalmeTra
         {
             _CurrentAgent.DepartmentCode = deparmentCode;
             _CurrentAgent.HireDate = hireDate;
+            _CurrentAgent.HireDateSpecified = true;
             _CurrentAgent.LocationCode = locationCode;
             _CurrentAgent.Password = password;
-            _CurrentAgent.Status = AgentStatus.Active;
+            _CurrentAgent.Status = agentStatus;
+            _CurrentAgent.StatusSpecified = true;
             _CurrentAgent.AuthenticationType = AuthenticationType.Password;
+            _CurrentAgent.AuthenticationTypeSpecified = true;
         }
 
         public void AddSettings(string settingTypeCode)
@@ -107,6 +112,11 @@ namespace TalmeTra
             public PersonCommon()
             {
                 _CurrentPerson = new Person();
+                _CurrentPerson.PersonNameList = new PersonName[0];
+                _CurrentPerson.PersonPhoneList = new PersonPhone[0];
+                _CurrentPerson.PersonEMailList = new PersonEMail[0];
+                _CurrentPerson.PersonAddressList = new PersonAddress[0];
+                _CurrentPerson.PersonCustomerPrograms = new PersonCustomerProgram[0];
             }
             
             public void AddPersonName(string firstName, string lastName)
@@ -201,7 +211,9 @@ namespace TalmeTra
             public void SetPerson(PersonType type, Gender gender, DateTime dob)
             {
                 _CurrentPerson.PersonType = type;
+                _CurrentPerson.PersonTypeSpecified = true;
                 _CurrentPerson.Gender = gender;
+                _CurrentPerson.GenderSpecified = true;
                 _CurrentPerson.DOB = dob;
                 _CurrentPerson.DOBSpecified = true;
             }
