@@ -1,6 +1,7 @@
 // Stand-in for the Misatro reservation system's SOAP services (not a copy of them): one WCF ServiceHost on 127.0.0.1
 // (basicHttpBinding) using TalmeTra's own message types, declaring only the operations TalmeTra's wrappers call,
-// keeping its state in memory. Started as: Misatro.exe <persons data file>; its settings are in Misatro.exe.config.
+// keeping its state in memory. Started as: Misatro.exe <persons data file> [<inventory data file> [<bookings data file>]];
+// its settings are in Misatro.exe.config.
 namespace Misatro
 {
     using System;
@@ -12,11 +13,14 @@ namespace Misatro
         public static void Main(string[] args)
         {
             State.LoadPersons(args[0]);
+            if (args.Length > 1) Bookings.LoadInventory(args[1]);
+            if (args.Length > 2) Bookings.LoadBookings(args[2]);
             using (ServiceHost host = new ServiceHost(typeof(MisatroService), new Uri(ConfigurationManager.AppSettings["BaseAddress"])))
             {
                 // one line per manager, each in its own file
                 host.AddServiceEndpoint(typeof(ISessionManager), new BasicHttpBinding(), "SessionManager");
                 host.AddServiceEndpoint(typeof(IPersonManager), new BasicHttpBinding(), "PersonManager");
+                host.AddServiceEndpoint(typeof(IBookingManager), new BasicHttpBinding(), "BookingManager");
                 host.Open();
                 Console.WriteLine("Misatro stand-in listening on {0}", host.BaseAddresses[0]);
                 System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);

@@ -37,7 +37,9 @@ namespace Misatro
 
         public LogoutResponse Logout(LogoutRequest request)
         {
-            Sessions.Remove(CheckSignature());
+            string signature = CheckSignature();
+            Sessions.Remove(signature);
+            Bookings.Drop(signature);
             return new LogoutResponse();
         }
 

@@ -108,6 +108,48 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class BookingContact : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string typeCodeField;
+        
+        private BookingName[] namesField;
+        
+        private string emailAddressField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string TypeCode {
+            get {
+                return this.typeCodeField;
+            }
+            set {
+                this.typeCodeField = value;
+                this.RaisePropertyChanged("TypeCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=1)]
+        public BookingName[] Names {
+            get {
+                return this.namesField;
+            }
+            set {
+                this.namesField = value;
+                this.RaisePropertyChanged("Names");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string EmailAddress {
+            get {
+                return this.emailAddressField;
+            }
+            set {
+                this.emailAddressField = value;
+                this.RaisePropertyChanged("EmailAddress");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -158,6 +200,34 @@ namespace TalmeTra.BookingServices {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Common")]
     public partial class BookingName : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string firstNameField;
+        
+        private string lastNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+                this.RaisePropertyChanged("FirstName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string LastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+                this.RaisePropertyChanged("LastName");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -765,7 +835,80 @@ namespace TalmeTra.BookingServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
+    public partial class BookingHistory : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string historyCodeField;
+        
+        private string historyDetailField;
+        
+        private System.DateTime createdDateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string HistoryCode {
+            get {
+                return this.historyCodeField;
+            }
+            set {
+                this.historyCodeField = value;
+                this.RaisePropertyChanged("HistoryCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string HistoryDetail {
+            get {
+                return this.historyDetailField;
+            }
+            set {
+                this.historyDetailField = value;
+                this.RaisePropertyChanged("HistoryDetail");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class GetBookingHistoryResponseData : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private BookingHistory[] bookingHistoriesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
+        public BookingHistory[] BookingHistories {
+            get {
+                return this.bookingHistoriesField;
+            }
+            set {
+                this.bookingHistoriesField = value;
+                this.RaisePropertyChanged("BookingHistories");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -2128,7 +2271,13 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Common/Enumerations")]
     public enum ChargeType {
         
+        FarePrice,
+        
         Discount,
+        
+        ServiceCharge,
+        
+        Unmapped,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
@@ -2763,6 +2912,14 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class Booking : StateMessage {
         
+        private long bookingIDField;
+        
+        private Passenger[] passengersField;
+        
+        private BookingContact[] bookingContactsField;
+        
+        private Payment[] paymentsField;
+        
         private string recordLocatorField;
         
         private string currencyCodeField;
@@ -2830,6 +2987,54 @@ namespace TalmeTra.BookingServices {
             set {
                 this.bookingCommentsField = value;
                 this.RaisePropertyChanged("BookingComments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public long BookingID {
+            get {
+                return this.bookingIDField;
+            }
+            set {
+                this.bookingIDField = value;
+                this.RaisePropertyChanged("BookingID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=6)]
+        public Passenger[] Passengers {
+            get {
+                return this.passengersField;
+            }
+            set {
+                this.passengersField = value;
+                this.RaisePropertyChanged("Passengers");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=7)]
+        public BookingContact[] BookingContacts {
+            get {
+                return this.bookingContactsField;
+            }
+            set {
+                this.bookingContactsField = value;
+                this.RaisePropertyChanged("BookingContacts");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=8)]
+        public Payment[] Payments {
+            get {
+                return this.paymentsField;
+            }
+            set {
+                this.paymentsField = value;
+                this.RaisePropertyChanged("Payments");
             }
         }
     }
@@ -3709,6 +3914,10 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class Passenger : StateMessage {
         
+        private BookingName[] namesField;
+        
+        private PassengerFee[] passengerFeesField;
+        
         private short passengerNumberField;
         
         private PassengerTypeInfo[] passengerTypeInfosField;
@@ -3734,6 +3943,30 @@ namespace TalmeTra.BookingServices {
             set {
                 this.passengerTypeInfosField = value;
                 this.RaisePropertyChanged("PassengerTypeInfos");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=2)]
+        public BookingName[] Names {
+            get {
+                return this.namesField;
+            }
+            set {
+                this.namesField = value;
+                this.RaisePropertyChanged("Names");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=3)]
+        public PassengerFee[] PassengerFees {
+            get {
+                return this.passengerFeesField;
+            }
+            set {
+                this.passengerFeesField = value;
+                this.RaisePropertyChanged("PassengerFees");
             }
         }
     }
@@ -3804,6 +4037,12 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class PassengerFee : StateMessage {
         
+        private string feeCodeField;
+        
+        private short feeNumberField;
+        
+        private string flightReferenceField;
+        
         private BookingServiceCharge[] serviceChargesField;
         
         /// <remarks/>
@@ -3815,6 +4054,42 @@ namespace TalmeTra.BookingServices {
             set {
                 this.serviceChargesField = value;
                 this.RaisePropertyChanged("ServiceCharges");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string FeeCode {
+            get {
+                return this.feeCodeField;
+            }
+            set {
+                this.feeCodeField = value;
+                this.RaisePropertyChanged("FeeCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public short FeeNumber {
+            get {
+                return this.feeNumberField;
+            }
+            set {
+                this.feeNumberField = value;
+                this.RaisePropertyChanged("FeeNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string FlightReference {
+            get {
+                return this.flightReferenceField;
+            }
+            set {
+                this.flightReferenceField = value;
+                this.RaisePropertyChanged("FlightReference");
             }
         }
     }
@@ -4100,6 +4375,12 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class Payment : StateMessage {
         
+        private string paymentMethodCodeField;
+        
+        private string currencyCodeField;
+        
+        private decimal paymentAmountField;
+        
         private bool paymentAddedToStateField;
         
         /// <remarks/>
@@ -4111,6 +4392,42 @@ namespace TalmeTra.BookingServices {
             set {
                 this.paymentAddedToStateField = value;
                 this.RaisePropertyChanged("PaymentAddedToState");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string PaymentMethodCode {
+            get {
+                return this.paymentMethodCodeField;
+            }
+            set {
+                this.paymentMethodCodeField = value;
+                this.RaisePropertyChanged("PaymentMethodCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string CurrencyCode {
+            get {
+                return this.currencyCodeField;
+            }
+            set {
+                this.currencyCodeField = value;
+                this.RaisePropertyChanged("CurrencyCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal PaymentAmount {
+            get {
+                return this.paymentAmountField;
+            }
+            set {
+                this.paymentAmountField = value;
+                this.RaisePropertyChanged("PaymentAmount");
             }
         }
     }

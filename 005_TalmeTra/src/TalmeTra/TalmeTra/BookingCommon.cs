@@ -29,6 +29,7 @@ namespace TalmeTra
             BookingServices.PaymentFeePriceRequest request = new BookingServices.PaymentFeePriceRequest();
             request.FeeCode = freeCode;
             request.PaymentAmount = booking.BookingSum.BalanceDue;
+            request.PaymentAmountSpecified = true;
             request.CurrencyCode = booking.CurrencyCode;
 
             BookingServices.PaymentFeePriceResponse response;
@@ -106,6 +107,7 @@ namespace TalmeTra
             request.BookingCommitRequestData.CurrencyCode = currencyCode;
 
             request.BookingCommitRequestData.DistributeToContacts = true;
+            request.BookingCommitRequestData.DistributeToContactsSpecified = true;
             request.BookingCommitRequestData.RecordLocator = PNR;
             request.BookingCommitRequestData.DistributeToContacts = true;
             BookingServices.BookingCommitResponse bookingResponse = new BookingServices.BookingCommitResponse();
