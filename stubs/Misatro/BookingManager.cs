@@ -192,11 +192,12 @@ namespace Misatro
         private static string Name(BookingName[] names) =>
             string.Join(" / ", (names ?? new BookingName[0]).Select(n => n.FirstName + " " + n.LastName));
 
-        /// <summary>Each contact sent replaces the booking's contact of its TypeCode, or is added.</summary>
+        /// <summary>Each contact sent replaces the booking's contact of its TypeCode, or is added (to a new booking when
+        /// the session has none in state, as passengers are).</summary>
         public UpdateContactsResponse UpdateContacts(UpdateContactsRequest request)
         {
             string signature = CheckSignature();
-            Booking booking = Bookings.Current(signature);
+            Booking booking = Bookings.Current(signature, create: true);
             foreach (BookingContact contact in request.updateContactsRequestData.BookingContactList)
             {
                 booking.BookingContacts = Bookings.Add((booking.BookingContacts ?? new BookingContact[0]).Where(c => c.TypeCode != contact.TypeCode).ToArray(), contact);
@@ -209,7 +210,7 @@ namespace Misatro
         public UpdatePassengersResponse UpdatePassengers(UpdatePassengersRequest request)
         {
             string signature = CheckSignature();
-            Booking booking = Bookings.Current(signature);
+            Booking booking = Bookings.Current(signature, create: true);
             foreach (Passenger sent in request.updatePassengersRequestData.Passengers)
             {
                 Passenger passenger = booking.Passengers?.FirstOrDefault(p => p.PassengerNumber == sent.PassengerNumber);
