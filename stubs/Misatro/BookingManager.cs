@@ -201,7 +201,7 @@ namespace Misatro
             foreach (BookingContact contact in request.updateContactsRequestData.BookingContactList)
             {
                 booking.BookingContacts = Bookings.Add((booking.BookingContacts ?? new BookingContact[0]).Where(c => c.TypeCode != contact.TypeCode).ToArray(), contact);
-                Bookings.Change(signature, "Contact", string.Format("Contact {0}: {1} {2}", contact.TypeCode, Name(contact.Names), contact.EmailAddress));
+                Bookings.Change(signature, "Contact", "Contact " + contact.TypeCode + ": " + string.Join(" ", new[] { Name(contact.Names), contact.EmailAddress }.Where(t => !string.IsNullOrEmpty(t))));
             }
             return new UpdateContactsResponse { BookingUpdateResponseData = Updated(booking) };
         }
