@@ -13,12 +13,14 @@ namespace Misatro
     using System.Xml.Serialization;
     using TalmeTra.BookingServices;
 
-    /// <summary>The inventory file's root: the flights on sale and the prices of the fees (payment fees among them).</summary>
+    /// <summary>The inventory file's root: the flights on sale, the prices of the fees (payment fees among them) and the
+    /// promotions (a discount on each fare).</summary>
     [XmlRoot("Inventory")]
     public class Inventory
     {
         [XmlArrayItem("Flight")] public Flight[] Flights;
         [XmlArrayItem("Fee")] public Price[] Fees;
+        [XmlArrayItem("Promotion")] public Price[] Promotions;
     }
 
     /// <summary>A flight on sale: its journey as a booking holds it once sold (segments, legs, and the fares that can be

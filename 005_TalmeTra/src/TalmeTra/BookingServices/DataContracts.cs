@@ -1113,6 +1113,62 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class JourneyDateMarket : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private System.DateTime departureDateField;
+        
+        private string departureStationField;
+        
+        private string arrivalStationField;
+        
+        private Journey[] journeysField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime DepartureDate {
+            get {
+                return this.departureDateField;
+            }
+            set {
+                this.departureDateField = value;
+                this.RaisePropertyChanged("DepartureDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string DepartureStation {
+            get {
+                return this.departureStationField;
+            }
+            set {
+                this.departureStationField = value;
+                this.RaisePropertyChanged("DepartureStation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string ArrivalStation {
+            get {
+                return this.arrivalStationField;
+            }
+            set {
+                this.arrivalStationField = value;
+                this.RaisePropertyChanged("ArrivalStation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=3)]
+        public Journey[] Journeys {
+            get {
+                return this.journeysField;
+            }
+            set {
+                this.journeysField = value;
+                this.RaisePropertyChanged("Journeys");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1520,6 +1576,76 @@ namespace TalmeTra.BookingServices {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class PaxSeat : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private short passengerNumberField;
+        
+        private string arrivalStationField;
+        
+        private string departureStationField;
+        
+        private string unitDesignatorField;
+        
+        private string compartmentDesignatorField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public short PassengerNumber {
+            get {
+                return this.passengerNumberField;
+            }
+            set {
+                this.passengerNumberField = value;
+                this.RaisePropertyChanged("PassengerNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string ArrivalStation {
+            get {
+                return this.arrivalStationField;
+            }
+            set {
+                this.arrivalStationField = value;
+                this.RaisePropertyChanged("ArrivalStation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string DepartureStation {
+            get {
+                return this.departureStationField;
+            }
+            set {
+                this.departureStationField = value;
+                this.RaisePropertyChanged("DepartureStation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string UnitDesignator {
+            get {
+                return this.unitDesignatorField;
+            }
+            set {
+                this.unitDesignatorField = value;
+                this.RaisePropertyChanged("UnitDesignator");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string CompartmentDesignator {
+            get {
+                return this.compartmentDesignatorField;
+            }
+            set {
+                this.compartmentDesignatorField = value;
+                this.RaisePropertyChanged("CompartmentDesignator");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1820,6 +1946,20 @@ namespace TalmeTra.BookingServices {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class SeatAvailabilityResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private EquipmentInfo[] equipmentInfosField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
+        public EquipmentInfo[] EquipmentInfos {
+            get {
+                return this.equipmentInfosField;
+            }
+            set {
+                this.equipmentInfosField = value;
+                this.RaisePropertyChanged("EquipmentInfos");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -3564,6 +3704,8 @@ namespace TalmeTra.BookingServices {
         
         private string seatDesignatorField;
         
+        private bool assignableField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public string CompartmentDesignator {
@@ -3585,6 +3727,18 @@ namespace TalmeTra.BookingServices {
             set {
                 this.seatDesignatorField = value;
                 this.RaisePropertyChanged("SeatDesignator");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool Assignable {
+            get {
+                return this.assignableField;
+            }
+            set {
+                this.assignableField = value;
+                this.RaisePropertyChanged("Assignable");
             }
         }
         
