@@ -178,14 +178,12 @@ namespace Misatro
         }
 
         /// <summary>Adds each journey of the sell keys with the fares of its fare sell keys (one per segment, joined by ^),
-        /// and, up to the request's passenger count, a passenger of each passenger type sent.</summary>
+        /// and, up to the request's passenger count, a passenger of each passenger type sent; nothing when a key is
+        /// unknown or a flight has fewer seats left than the passengers.</summary>
         private static void SellJourneys(string signature, Booking booking, SellJourneyByKeyRequestData data)
         {
-            if (string.IsNullOrEmpty(booking.CurrencyCode)) booking.CurrencyCode = data.CurrencyCode;
-            for (int n = booking.Passengers?.Length ?? 0; n < data.PaxCount; n++)
-                booking.Passengers = Bookings.Add(booking.Passengers, new Passenger { PassengerNumber = (short)n,
-                    PassengerTypeInfos = new[] { new PassengerTypeInfo { PaxType = data.PaxPriceType[n].PaxType } } });
-            foreach (SellKeyList keys in data.JourneySellKeys)
+            int passengers = Math.Max(booking.Passengers?.Length ?? 0, data.PaxCount);
+            var journeys = data.JourneySellKeys.Select(keys =>
             {
                 Flight flight = Bookings.FindFlight(keys.JourneySellKey) ?? throw new FaultException("No journey has sell key " + keys.JourneySellKey);
                 string[] fareKeys = (keys.FareSellKey ?? "").Split('^');
@@ -197,10 +195,18 @@ namespace Misatro
                         throw new FaultException(string.Format("Flight {0} has no fare of sell key {1}", Reference(journey.Segments[i]), keys.FareSellKey));
                 }
                 int left = SeatsLeft(flight);
-                if (left < booking.Passengers.Length)
-                    throw new FaultException(string.Format("Flight {0} has {1} seats left", Reference(journey.Segments[0]), left));
+                if (left < passengers) throw new FaultException(string.Format("Flight {0} has {1} seats left", Reference(journey.Segments[0]), left));
+                return journey;
+            }).ToList();
+            if (string.IsNullOrEmpty(booking.CurrencyCode)) booking.CurrencyCode = data.CurrencyCode;
+            for (int n = booking.Passengers?.Length ?? 0; n < passengers; n++)
+                booking.Passengers = Bookings.Add(booking.Passengers, new Passenger { PassengerNumber = (short)n,
+                    PassengerTypeInfos = new[] { new PassengerTypeInfo { PaxType = data.PaxPriceType[n].PaxType } } });
+            foreach (Journey journey in journeys)
+            {
                 booking.Journeys = Bookings.Add(booking.Journeys, journey);
-                Bookings.Change(signature, "Sell", string.Format("Journey sold: {0}, fare {1}", string.Join(", ", journey.Segments.Select(Reference)), keys.FareSellKey));
+                Bookings.Change(signature, "Sell", string.Format("Journey sold: {0}, fare {1}", string.Join(", ", journey.Segments.Select(Reference)),
+                    string.Join("^", journey.Segments.Select(s => s.Fares[0].FareSellKey))));
             }
         }
 
