@@ -68,6 +68,22 @@ namespace TalmeTra.OperationService {
         
         private PassengerTicketInfo[] overriddenPaxTicketsField;
         
+        private bool activeOnlyField;
+        
+        private bool activeOnlyFieldSpecified;
+        
+        private bool getTotalCountField;
+        
+        private bool getTotalCountFieldSpecified;
+        
+        private int lastIDField;
+        
+        private bool lastIDFieldSpecified;
+        
+        private short pageSizeField;
+        
+        private bool pageSizeFieldSpecified;
+        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public string RecordLocator {
             get {
@@ -407,6 +423,94 @@ namespace TalmeTra.OperationService {
             set {
                 this.overriddenPaxTicketsField = value;
                 this.RaisePropertyChanged("OverriddenPaxTickets");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public bool ActiveOnly {
+            get {
+                return this.activeOnlyField;
+            }
+            set {
+                this.activeOnlyField = value;
+                this.RaisePropertyChanged("ActiveOnly");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActiveOnlySpecified {
+            get {
+                return this.activeOnlyFieldSpecified;
+            }
+            set {
+                this.activeOnlyFieldSpecified = value;
+                this.RaisePropertyChanged("ActiveOnlySpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public bool GetTotalCount {
+            get {
+                return this.getTotalCountField;
+            }
+            set {
+                this.getTotalCountField = value;
+                this.RaisePropertyChanged("GetTotalCount");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GetTotalCountSpecified {
+            get {
+                return this.getTotalCountFieldSpecified;
+            }
+            set {
+                this.getTotalCountFieldSpecified = value;
+                this.RaisePropertyChanged("GetTotalCountSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public int LastID {
+            get {
+                return this.lastIDField;
+            }
+            set {
+                this.lastIDField = value;
+                this.RaisePropertyChanged("LastID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastIDSpecified {
+            get {
+                return this.lastIDFieldSpecified;
+            }
+            set {
+                this.lastIDFieldSpecified = value;
+                this.RaisePropertyChanged("LastIDSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public short PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("PageSize");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PageSizeSpecified {
+            get {
+                return this.pageSizeFieldSpecified;
+            }
+            set {
+                this.pageSizeFieldSpecified = value;
+                this.RaisePropertyChanged("PageSizeSpecified");
             }
         }
     }
