@@ -22,6 +22,7 @@ namespace Misatro
                 host.AddServiceEndpoint(typeof(IPersonManager), new BasicHttpBinding(), "PersonManager");
                 host.AddServiceEndpoint(typeof(IAgentManager), new BasicHttpBinding(), "AgentManager");
                 host.AddServiceEndpoint(typeof(IBookingManager), new BasicHttpBinding(), "BookingManager");
+                host.AddServiceEndpoint(typeof(IOperationManager), new BasicHttpBinding(), "OperationManager");
                 host.Open();
                 Console.WriteLine("Misatro stand-in listening on {0}", host.BaseAddresses[0]);
                 System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);

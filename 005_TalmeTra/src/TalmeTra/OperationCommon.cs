@@ -80,6 +80,7 @@ namespace TalmeTra
             GetBarCodedBoardingPassesRequest getBarCodedRequest = new GetBarCodedBoardingPassesRequest();
             OperationService.BoardingPassRequest boardingPassReq = new BoardingPassRequest();
             boardingPassReq.BarCodeType = BarCodeType.Type1_1D;
+            boardingPassReq.BarCodeTypeSpecified = true;
             boardingPassReq.BySegment = false;
             boardingPassReq.RecordLocator = booking.RecordLocator;
             boardingPassReq.Name = new Name();
@@ -279,6 +280,7 @@ namespace TalmeTra
                 OperationService.GetBarCodedBoardingPassesRequest getBarCodedRequest = new OperationService.GetBarCodedBoardingPassesRequest();
                 OperationService.BoardingPassRequest boardingPassReq = new OperationService.BoardingPassRequest();
                 boardingPassReq.BarCodeType = OperationService.BarCodeType.S2D;
+                boardingPassReq.BarCodeTypeSpecified = true;
                 boardingPassReq.BySegment = true;
                 boardingPassReq.RecordLocator = RecordLocator;
                 boardingPassReq.Name = new OperationService.Name();

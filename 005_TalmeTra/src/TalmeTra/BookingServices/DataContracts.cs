@@ -1109,6 +1109,16 @@ namespace TalmeTra.BookingServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Common/Enumerations")]
+    public enum LiftStatus {
+        
+        CheckedIn,
+        
+        Boarded,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Common/Enumerations")]
     public enum InboundOutbound {
         
         Unmapped,
@@ -1704,6 +1714,34 @@ namespace TalmeTra.BookingServices {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.misatro.com/WebServices/DataContracts/Booking")]
     public partial class PaxSegment : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private LiftStatus liftStatusField;
+        
+        private short passengerNumberField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public LiftStatus LiftStatus {
+            get {
+                return this.liftStatusField;
+            }
+            set {
+                this.liftStatusField = value;
+                this.RaisePropertyChanged("LiftStatus");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public short PassengerNumber {
+            get {
+                return this.passengerNumberField;
+            }
+            set {
+                this.passengerNumberField = value;
+                this.RaisePropertyChanged("PassengerNumber");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
