@@ -133,7 +133,7 @@ namespace Misatro
         {
             B.PaxSegment status = StatusOn(segment, passenger);
             if (status?.LiftStatus != expected)
-                throw new FaultException(On(passenger, segment) + (status == null ? " is not checked in" : " is already " + status.LiftStatus));
+                throw new FaultException(On(passenger, segment) + (status == null ? " is not checked in" : " is " + status.LiftStatus));
             return () =>
             {
                 if (status == null) segment.PaxSegments = Bookings.Add(segment.PaxSegments, status = new B.PaxSegment { PassengerNumber = passenger.PassengerNumber });
