@@ -157,10 +157,7 @@ namespace Misatro
             if (data.CancelBy == CancelBy.Journey)
                 foreach (Journey journey in data.CancelJourney.CancelJourneyRequest.Journeys)
                 {
-                    Journey cancelled = booking.Journeys.FirstOrDefault(j => j.Segments.Length == journey.Segments.Length
-                        && j.Segments.Zip(journey.Segments, (a, b) => Reference(a) == Reference(b)).All(same => same));
-                    if (cancelled == null)
-                        throw new FaultException("The booking has no journey " + string.Join(", ", journey.Segments.Select(Reference)));
+                    Journey cancelled = BookedJourney(booking, journey);
                     booking.Journeys = booking.Journeys.Where(j => j != cancelled).ToArray();
                     var references = cancelled.Segments.Select(Reference).ToList();
                     foreach (Passenger passenger in booking.Passengers ?? new Passenger[0])
@@ -170,9 +167,8 @@ namespace Misatro
             else
                 foreach (SegmentSSRRequest ssrs in data.CancelSSR.SSRRequest.SegmentSSRRequests)
                 {
-                    string reference = Bookings.FlightReference(ssrs.STD, ssrs.FlightDesignator, ssrs.DepartureStation, ssrs.ArrivalStation);
-                    Segment segment = booking.Journeys.SelectMany(j => j.Segments).FirstOrDefault(s => Reference(s) == reference);
-                    if (segment == null) throw new FaultException("The booking has no segment " + reference);
+                    string reference = Reference(ssrs);
+                    Segment segment = BookedSegment(booking, reference);
                     foreach (PaxSSR ssr in ssrs.PaxSSRs.Where(s => s != null))
                     {
                         PaxSSR sold = segment.PaxSSRs?.FirstOrDefault(s => s.PassengerNumber == ssr.PassengerNumber && s.SSRCode == ssr.SSRCode);
@@ -264,10 +260,8 @@ namespace Misatro
         {
             CheckSignature();
             PaymentFeePriceRequest data = request.paymentFeePriceReqData;
-            Price price = Bookings.Inventory.Fees.FirstOrDefault(f => f.Code == data.FeeCode);
-            if (price == null) throw new FaultException(string.Format("No fee has code {0}", data.FeeCode));
-            decimal amount = price.Percent ? System.Math.Round(data.PaymentAmount * price.Amount / 100, 2) : price.Amount;
-            var fee = new PassengerFee { FeeCode = price.Code, ServiceCharges = new[] { new BookingServiceCharge { ChargeType = ChargeType.ServiceCharge, Amount = amount } } };
+            Price price = FeePrice(data.FeeCode);
+            var fee = new PassengerFee { FeeCode = price.Code, ServiceCharges = new[] { new BookingServiceCharge { ChargeType = ChargeType.ServiceCharge, Amount = Amount(price, data.PaymentAmount) } } };
             return new GetPaymentFeePriceResponse { paymentFeePriceRespData = new PaymentFeePriceResponse
                 { IsFixedAmount = !price.Percent, IsFixedAmountSpecified = true, PassengerFees = new[] { fee } } };
         }

@@ -69,6 +69,18 @@ namespace Misatro
         private static Segment BookedSegment(Booking booking, string reference) =>
             Segments(booking).FirstOrDefault(s => Reference(s) == reference) ?? throw new FaultException("The booking has no segment " + reference);
 
+        /// <summary>The booking's journey on the same flights (by their segments) as the journey sent.</summary>
+        private static Journey BookedJourney(Booking booking, Journey sent)
+        {
+            var references = sent.Segments.Select(Reference).ToList();
+            return booking.Journeys.FirstOrDefault(j => j.Segments.Select(Reference).SequenceEqual(references))
+                ?? throw new FaultException("The booking has no journey " + string.Join(", ", references));
+        }
+
+        /// <summary>The inventory's price of a fee code.</summary>
+        private static Price FeePrice(string code) =>
+            Bookings.Inventory.Fees.FirstOrDefault(f => f.Code == code) ?? throw new FaultException("No fee has code " + code);
+
         private static Passenger BookedPassenger(Booking booking, short number) =>
             booking.Passengers?.FirstOrDefault(p => p.PassengerNumber == number) ?? throw new FaultException("The booking has no passenger " + number);
 
@@ -170,7 +182,7 @@ namespace Misatro
             {
                 SellFeeRequestData fee = data.SellFee.SellFeeRequestData;
                 Passenger passenger = BookedPassenger(booking, (short)fee.PassengerNumber);
-                Price price = Bookings.Inventory.Fees.FirstOrDefault(f => f.Code == fee.FeeCode) ?? throw new FaultException("No fee has code " + fee.FeeCode);
+                Price price = FeePrice(fee.FeeCode);
                 AddFee(passenger, price.Code, Amount(price, Fares(booking, passenger)), null);
                 Bookings.Change(signature, "Fee", string.Format("Fee {0} sold to passenger {1}", price.Code, passenger.PassengerNumber));
             }
@@ -245,9 +257,8 @@ namespace Misatro
             string signature = CheckSignature();
             Booking booking = Bookings.Current(signature);
             FareOverrideRequestData data = request.FareOverrideRequestData;
-            var references = data.Journey.Segments.Select(Reference).ToList();
-            Journey journey = booking.Journeys.FirstOrDefault(j => j.Segments.Select(Reference).SequenceEqual(references))
-                ?? throw new FaultException("The booking has no journey " + string.Join(", ", references));
+            Journey journey = BookedJourney(booking, data.Journey);
+            var references = journey.Segments.Select(Reference).ToList();
             var fares = journey.Segments.SelectMany(s => s.Fares).Where(f => f.FareBasisCode == data.FareBasisCode).ToList();
             if (fares.Count == 0) throw new FaultException("The journey has no fare " + data.FareBasisCode);
             foreach (BookingServiceCharge charge in fares.SelectMany(f => f.PaxFares).SelectMany(pf => pf.ServiceCharges).Where(c => c.ChargeType == ChargeType.FarePrice))

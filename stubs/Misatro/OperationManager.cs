@@ -75,11 +75,15 @@ namespace Misatro
             FlightInformationRequestData data = request.flightInformationRequest;
             var flights = Bookings.Inventory.Flights.SelectMany(f => f.Journey.Segments).Where(s => Is(s, data.CarrierCode, data.FlightNumber,
                 data.DepartureDateSpecified ? data.DepartureDate : (DateTime?)null, data.DepartureStation, data.ArrivalStation));
-            return new GetFlightInformationResponse { FlightInformationResponseData = new FlightInformationResponseData { FlightInformation = flights.Select(s => new FlightInformation
+            return new GetFlightInformationResponse { FlightInformationResponseData = new FlightInformationResponseData { FlightInformation = flights.Select(s =>
             {
-                InventoryLegKey = Reference(s), FlightDesignator = Designator(s.FlightDesignator), DepartureStation = s.DepartureStation, ArrivalStation = s.ArrivalStation,
-                RevenueCount = Booked(s), RevenueCountSpecified = true, CheckInCount = (short)Lifted(s).Count, CheckInCountSpecified = true,
-                BoardingCount = (short)Lifted(s).Count(p => p.LiftStatus == B.LiftStatus.Boarded), BoardingCountSpecified = true,
+                List<B.PaxSegment> lifted = Lifted(s);
+                return new FlightInformation
+                {
+                    InventoryLegKey = Reference(s), FlightDesignator = Designator(s.FlightDesignator), DepartureStation = s.DepartureStation, ArrivalStation = s.ArrivalStation,
+                    RevenueCount = Booked(s), RevenueCountSpecified = true, CheckInCount = (short)lifted.Count, CheckInCountSpecified = true,
+                    BoardingCount = (short)lifted.Count(p => p.LiftStatus == B.LiftStatus.Boarded), BoardingCountSpecified = true,
+                };
             }).ToArray() } };
         }
 
