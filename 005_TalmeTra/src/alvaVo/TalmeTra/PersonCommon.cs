@@ -162,7 +162,9 @@ namespace TalmeTra
         public void SetPerson(PersonType type, Gender gender, DateTime dob)
         {
             _CurrentPerson.PersonType = type;
+            _CurrentPerson.PersonTypeSpecified = true;
             _CurrentPerson.Gender = gender;
+            _CurrentPerson.GenderSpecified = true;
             _CurrentPerson.DOB = dob;
             _CurrentPerson.DOBSpecified = true;
         }
