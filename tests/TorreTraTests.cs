@@ -22,6 +22,7 @@ namespace Tests
             Assert.Equal("ab=c", asIs["Password"]);
             var spaced = FnConexionString.CadenaConexionToDictionary("User Id=sa", null, ';', false);
             Assert.Equal("sa", spaced["User Id"]);
+            Assert.Equal(2, FnConexionString.CadenaConexionToDictionary("Data Source=db;User Id=sa;", null).Count);
         }
 
         [Fact]

@@ -20,6 +20,10 @@ namespace TorreTra.Common
                 foreach (var conexion in conexiones)
                 {
                     var keyValues = conexion.Replace("==","¬").Split('=');
+                    if (keyValues.Length < 2)
+                    {
+                        continue;
+                    }
                     keyValues[1] = keyValues[1].Replace('¬','=');
 
                     if (deleteSpaceKey)
