@@ -55,7 +55,9 @@ namespace TorreTra.WebConfigElementController.Mail
         }
 
         public void Reload() {
-            GetMails();
+            var mails = GetMails();
+            Mails.Clear();
+            Mails.AddRange(mails);
         }
 
         /// <summary>
