@@ -46,6 +46,7 @@ namespace Tests
             var response = new AjaxResponse<Item> { Success = true, Msg = "ok", data = new Item { Name = "x", Count = 2 } };
             Assert.Equal("{\"Success\":true,\"Msg\":\"ok\",\"DataJSON\":\"{\\\"Name\\\":\\\"x\\\",\\\"Count\\\":2}\"}", response.ToJSON());
             Assert.Equal("plain", new AjaxResponse<string> { data = "plain" }.DataJSON);
+            Assert.Equal("{\"Success\":false,\"Msg\":\"Sin mensaje\",\"DataJSON\":\"null\"}", new AjaxResponse<Item>().ToJSON());
         }
 
         [Fact]

@@ -23,7 +23,7 @@ namespace TorreTra.WebFront
 
         private string GetDataJson()
         {
-            if (data.GetType() == typeof (String))
+            if (data != null && data.GetType() == typeof (String))
             {
                 return data.ToString();
             }
