@@ -292,6 +292,7 @@ namespace TalmeTra
                 boardingPassReq.InventoryLegKey.DepartureStation = segment.DepartureStation;
                 boardingPassReq.InventoryLegKey.ArrivalStation = segment.ArrivalStation;
                 boardingPassReq.InventoryLegKey.DepartureDate = segment.STD;
+                boardingPassReq.InventoryLegKey.DepartureDateSpecified = true;
                 boardingPassReq.InventoryLegKey.FlightNumber = segment.FlightDesignator.FlightNumber;
                 boardingPassReq.InventoryLegKey.CarrierCode = "VB";
                 boardingPassReq.InventoryLegKey.OpSuffix = string.Empty;
