@@ -76,13 +76,13 @@ namespace Tests
             var passengers = state.Passengers.ToList();
             Assert.Equal(3900m, booking.AddSSRs(passengers, "BAG1", journey, "MXN"));
             Assert.Equal(4140m, booking.AddSSRs(passengers, "MEAL", journey.Segments.ToList(), "MXN"));
-            Assert.Equal(4140m, BookingCommon.AddSSRs(booking.Session, passengers, "WCHR", state, "MXN", 0));
+            Assert.Equal(4140m, BookingCommon.AddSSRs(booking.Session, passengers.Skip(1).ToList(), "WCHR", state, "MXN", 0));
             Assert.Equal(4260m, booking.AddSSRs2(passengers.Take(1).ToList(), "MEAL", journey.Segments.ToList(), "MXN").BookingUpdateResponseData.Success.PNRAmount.BalanceDue);
             Assert.Equal(4140m, booking.CancelSSr(journey, passengers.Skip(1).ToList(), "MEAL", "MXN"));
 
             PaxSSR wchr = booking.GetBookingFromState().Journeys[0].Segments[0].PaxSSRs.First(s => s.SSRCode == "WCHR");
             booking.SetMessageSSR("Needs help to board", journey.Segments[0], wchr);
-            Assert.Equal(new[] { "0 BAG1 1", "1 BAG1 1", "0 MEAL 1", "0 WCHR 1 Needs help to board", "1 WCHR 1", "0 MEAL 2" },
+            Assert.Equal(new[] { "0 BAG1 1", "1 BAG1 1", "0 MEAL 1", "1 WCHR 1 Needs help to board", "0 MEAL 2" },
                 booking.GetBookingFromState().Journeys[0].Segments[0].PaxSSRs.Select(s => (s.PassengerNumber + " " + s.SSRCode + " " + s.SSRNumber + " " + s.Note).Trim()));
 
             Assert.Equal(4290m, booking.AddFee(passengers[0], "SVC"));

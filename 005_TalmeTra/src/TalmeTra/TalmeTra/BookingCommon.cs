@@ -128,7 +128,8 @@ namespace TalmeTra
                 request.BookingCommitRequestData.RecordLocator = currentBooking.RecordLocator;
                 request.BookingCommitRequestData.State = BookingServices.MessageState.Modified;
             }
-            request.BookingCommitRequestData.State = BookingServices.MessageState.New;
+            else
+                request.BookingCommitRequestData.State = BookingServices.MessageState.New;
             request.BookingCommitRequestData.DistributeToContacts = true;
             request.BookingCommitRequestData.BookingComments = currentBooking.BookingComments;
             BookingServices.BookingCommitResponse bookingResponse = bookingManager.BookingCommit(request);
@@ -852,11 +853,11 @@ namespace TalmeTra
             request.SellRequestData.SellBy = BookingServices.SellBy.SSR;
             request.SellRequestData.SellSSR = new BookingServices.SellSSR();
             request.SellRequestData.SellSSR.SSRRequest = new BookingServices.SSRRequest();
-            request.SellRequestData.SellSSR.SSRRequest.SegmentSSRRequests = new BookingServices.SegmentSSRRequest[currentBooking.Journeys.Length];
+            request.SellRequestData.SellSSR.SSRRequest.SegmentSSRRequests = new BookingServices.SegmentSSRRequest[1];
             request.SellRequestData.SellBySpecified = true;
             //Enviamos los segmentos al request
             BookingServices.SegmentSSRRequest segmentsRequest = new BookingServices.SegmentSSRRequest();
-            request.SellRequestData.SellSSR.SSRRequest.SegmentSSRRequests[indexJourney] = segmentsRequest;
+            request.SellRequestData.SellSSR.SSRRequest.SegmentSSRRequests[0] = segmentsRequest;
             segmentsRequest.FlightDesignator = currentBooking.Journeys[indexJourney].Segments[0].FlightDesignator;
             segmentsRequest.ArrivalStation = currentBooking.Journeys[indexJourney].Segments[0].ArrivalStation;
             segmentsRequest.DepartureStation = currentBooking.Journeys[indexJourney].Segments[0].DepartureStation;
@@ -876,7 +877,7 @@ namespace TalmeTra
                     paxSSR.ArrivalStation = currentBooking.Journeys[indexJourney].Segments[0].ArrivalStation;
                     paxSSR.DepartureStation = currentBooking.Journeys[indexJourney].Segments[0].DepartureStation;
 
-                    paxSSR.PassengerNumber = Convert.ToInt16(j);
+                    paxSSR.PassengerNumber = pasajeros[j].PassengerNumber;
                     paxSSR.SSRCode = ssr;
                     paxSSR.SSRNumber = ssrNumber;
                     segmentsRequest.PaxSSRs[j] = paxSSR;
