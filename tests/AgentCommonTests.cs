@@ -19,7 +19,7 @@ namespace Tests
                 session.Logon();
                 var agent = new AgentCommon(session.Session);
                 agent.SetAgentIdentifier("mquispe", "TT001", "WWW");
-                agent.SetAgent("SALES", new DateTime(2026, 3, 2), "LIM", "Agent2026!", AgentStatus.Active);
+                agent.SetAgent("SALES", new DateTime(2026, 3, 2), "LIM", "Agent2026!", AgentStatus.Pending);
                 agent.AddSettings("DEFAULTCURRENCY");
                 agent.AddRole("RESAGENT", new DateTime(2026, 3, 2), new DateTime(2027, 3, 1));
                 var person = new AgentCommon.PersonCommon();
@@ -32,7 +32,7 @@ namespace Tests
 
                 CommitAgentResponseData stored = agent.Commit(person.CurrentPerson).CommitAgentResData;
                 Agent a = stored.Agent;
-                Assert.Equal(new object[] { "WWW", "TT001", "mquispe", AgentStatus.Active, new DateTime(2026, 3, 2), "RESAGENT", "DEFAULTCURRENCY", stored.Person.PersonID },
+                Assert.Equal(new object[] { "WWW", "TT001", "mquispe", AgentStatus.Pending, new DateTime(2026, 3, 2), "RESAGENT", "DEFAULTCURRENCY", stored.Person.PersonID },
                     new object[] { a.AgentIdentifier.DomainCode, a.AgentIdentifier.OrganizationCode, a.AgentIdentifier.AgentName, a.Status, a.HireDate,
                         Assert.Single(a.AgentRoles).RoleCode, Assert.Single(a.AgentSettings).SettingTypeCode, a.PersonID });
 

@@ -40,7 +40,7 @@ namespace TalmeTra
             _CurrentAgent.HireDateSpecified = true;
             _CurrentAgent.LocationCode = locationCode;
             _CurrentAgent.Password = password;
-            _CurrentAgent.Status = AgentStatus.Active;
+            _CurrentAgent.Status = agentStatus;
             _CurrentAgent.StatusSpecified = true;
             _CurrentAgent.AuthenticationType = AuthenticationType.Password;
             _CurrentAgent.AuthenticationTypeSpecified = true;
