@@ -47,7 +47,7 @@ namespace TalmeTra
 
         public void AddPersonName(string firstName, string lastName)
         {
-            List<PersonName> Lista = _CurrentPerson.PersonNameList.ToList<PersonName>();
+            List<PersonName> Lista = (_CurrentPerson.PersonNameList ?? new PersonName[0]).ToList<PersonName>();
             PersonName obj = new PersonName();
             obj.Name = new Name();
             obj.Name.FirstName = firstName;
@@ -62,7 +62,7 @@ namespace TalmeTra
         {
             bool agregadoEx = false;
 
-            for (int cuenta = 0; cuenta <= (_CurrentPerson.PersonCustomerPrograms.Length - 1); ++cuenta)
+            for (int cuenta = 0; cuenta <= ((_CurrentPerson.PersonCustomerPrograms ?? new PersonCustomerProgram[0]).Length - 1); ++cuenta)
             {
                 if (_CurrentPerson.PersonCustomerPrograms[cuenta].ProgramCode.ToUpper() == programCode.ToUpper())
                 {
@@ -86,9 +86,9 @@ namespace TalmeTra
 
         public void AddCustomerProgram(string programCode, string programLevel, long? personId, string programNumber, DateTime effectiveDate, DateTime expirationDate)
         {
-            int cuenta = _CurrentPerson.PersonCustomerPrograms.Length;
+            int cuenta = (_CurrentPerson.PersonCustomerPrograms ?? new PersonCustomerProgram[0]).Length;
 
-            List<PersonCustomerProgram> Lista = _CurrentPerson.PersonCustomerPrograms.ToList<PersonCustomerProgram>();
+            List<PersonCustomerProgram> Lista = (_CurrentPerson.PersonCustomerPrograms ?? new PersonCustomerProgram[0]).ToList<PersonCustomerProgram>();
 
             if (Lista.Exists(e => e.ProgramCode == programCode))
             {
@@ -139,7 +139,7 @@ namespace TalmeTra
 
         public void AddPhone(string typeCode, string phone)
         {
-            List<PersonPhone> Lista = _CurrentPerson.PersonPhoneList.ToList<PersonPhone>();
+            List<PersonPhone> Lista = (_CurrentPerson.PersonPhoneList ?? new PersonPhone[0]).ToList<PersonPhone>();
             PersonPhone obj = new PersonPhone();
             obj.TypeCode = typeCode;
             obj.Number = phone;
@@ -150,7 +150,7 @@ namespace TalmeTra
 
         public void AddEmail(string typeCode, string correo)
         {
-            List<PersonEMail> Lista = _CurrentPerson.PersonEMailList.ToList<PersonEMail>();
+            List<PersonEMail> Lista = (_CurrentPerson.PersonEMailList ?? new PersonEMail[0]).ToList<PersonEMail>();
             PersonEMail obj = new PersonEMail();
             obj.TypeCode = typeCode;
             obj.EMailAddress = correo;
@@ -171,9 +171,9 @@ namespace TalmeTra
 
         public void AddAddress(string typeCode, string city, string address1, string address2)
         {
-            int cuenta = _CurrentPerson.PersonCustomerPrograms.Length;
+            int cuenta = (_CurrentPerson.PersonCustomerPrograms ?? new PersonCustomerProgram[0]).Length;
 
-            List<PersonAddress> Lista = _CurrentPerson.PersonAddressList.ToList<PersonAddress>();
+            List<PersonAddress> Lista = (_CurrentPerson.PersonAddressList ?? new PersonAddress[0]).ToList<PersonAddress>();
             PersonAddress obj = new PersonAddress();
             obj.TypeCode = typeCode;
             obj.Address = new Address();
