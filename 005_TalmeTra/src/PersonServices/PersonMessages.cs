@@ -1,5 +1,5 @@
 // Message contracts and request data of IPersonManager (PersonManager.cs) that no file of the first commit declares,
-// written from PersonManagerClient (PersonServices/PersonManager3.cs) and PersonCommon in the pattern of the generated
+// written from PersonManagerClient (PersonServices/PersonManagerClient.cs) and PersonCommon in the pattern of the generated
 // ones beside them. Person and its parts are TalmeTra.AgentServices' (MisatroAPI/Classes/AgentServices/XmlSerializers).
 namespace TalmeTra.PersonServices {
     using TalmeTra.AgentServices;
