@@ -45,7 +45,7 @@ namespace TalmeTra
 
         public TalmeTra.BookingServices.Booking GetBooking(String pnr)
         {
-            TalmeTra.BookingServices.Booking booking = new BookingServices.Booking();
+            TalmeTra.BookingServices.Booking booking;
             using (BookingServices.BookingManagerClient bookingManager = new BookingServices.BookingManagerClient())
             {
                 BookingServices.GetBookingRequestData data = new BookingServices.GetBookingRequestData();
@@ -58,7 +58,7 @@ namespace TalmeTra
 
         public TalmeTra.BookingServices.Booking GetBookingFromState()
         {
-            TalmeTra.BookingServices.Booking booking = new BookingServices.Booking();
+            TalmeTra.BookingServices.Booking booking;
             using (BookingServices.BookingManagerClient bookingManager = new BookingServices.BookingManagerClient())
             {
                 booking = bookingManager.GetBookingFromState(Session.ContracVersion, false, "", Session.Token);
@@ -68,7 +68,6 @@ namespace TalmeTra
 
         public static BookingServices.GetBookingRequestData GetBookingRequestData(string pnr)
         {
-            TalmeTra.BookingServices.Booking booking = new BookingServices.Booking();
             BookingServices.GetBookingRequestData data = new BookingServices.GetBookingRequestData();
             data.GetBookingBy = BookingServices.GetBookingBy.RecordLocator;
             data.GetByRecordLocator = new BookingServices.GetByRecordLocator() { RecordLocator = pnr };
@@ -110,8 +109,7 @@ namespace TalmeTra
             request.BookingCommitRequestData.DistributeToContactsSpecified = true;
             request.BookingCommitRequestData.RecordLocator = PNR;
             request.BookingCommitRequestData.DistributeToContacts = true;
-            BookingServices.BookingCommitResponse bookingResponse = new BookingServices.BookingCommitResponse();
-            bookingResponse = bookingManager.BookingCommit(request);
+            BookingServices.BookingCommitResponse bookingResponse = bookingManager.BookingCommit(request);
 
             return bookingResponse;
         }
@@ -656,7 +654,7 @@ namespace TalmeTra
 
             }
 
-            AddPaymentToBookingResponse booking = new AddPaymentToBookingResponse();
+            AddPaymentToBookingResponse booking;
             try
             {
                 booking = client.AddPaymentToBooking(addPaymentToBookingRequest);
@@ -826,7 +824,7 @@ namespace TalmeTra
 
         public static TalmeTra.BookingServices.Booking GetBooking(TalmeTra.EL.CurrentSession session, String pnr)
         {
-            TalmeTra.BookingServices.Booking booking = new BookingServices.Booking();
+            TalmeTra.BookingServices.Booking booking;
             using (BookingServices.BookingManagerClient bookingManager = new BookingServices.BookingManagerClient())
             {
                 BookingServices.GetBookingRequestData data = new BookingServices.GetBookingRequestData();
@@ -1207,7 +1205,7 @@ namespace TalmeTra
         public BookingServices.FareOverrideResponse FareOverride(BookingServices.Journey viaje, decimal tarifaBase, string moneda)
         {
             BookingServices.IBookingManager bookingManager = new BookingServices.BookingManagerClient();
-            BookingServices.FareOverrideResponse response = new BookingServices.FareOverrideResponse();
+            BookingServices.FareOverrideResponse response;
 
             BookingServices.FareOverrideRequest request = new BookingServices.FareOverrideRequest();
             BookingServices.FareOverrideRequestData requestData = new BookingServices.FareOverrideRequestData();
